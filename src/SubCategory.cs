@@ -38,5 +38,10 @@ namespace AppCodeScan
                 childChecks = value;
             }
         }
+        // The grid shows a sub-category by its name.
+        public override string ToString()
+        {
+            return this.name;
+        }
     }
 }
