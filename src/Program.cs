@@ -23,7 +23,7 @@ namespace AppCodeScan
                foreach (string rule in rulefiles)
                {
                   // The extension test ignores case, so ".xml" and ".XML" both match.
-                  if ((rule.ToUpper().EndsWith(".XML")) && !(Categorynames.Contains(rule)))
+                  if ((rule.ToUpper().EndsWith(".XML")) && !(Categorynames.Contains(GetCategoryName(rule))))
                   {
                       Categorynames.Add(GetCategoryName(rule));
                   }
