@@ -32,7 +32,6 @@ namespace AppCodeScan
            }
            public static string GetCategoryName(string Path)
            {
-               FileInfo fi = new FileInfo(Path);
                XmlDocument xdoc = new XmlDocument();
                // With no resolver, any DTDs or external entities a rule file references are not
                // fetched while loading.
