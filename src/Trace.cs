@@ -23,13 +23,13 @@ namespace AppCodeScan
          int m_LineNo;
 
         // Methods
-         public Trace(string CheckName, int CheckID, string FileName, string Pattern, string FileType, string Descripion, string LineText, int LineNo, string TraceName, string Notes, string To_be_Reported, SubCategory Sub_Category)
+         public Trace(string CheckName, int CheckID, string FileName, string Pattern, string FileType, string Description, string LineText, int LineNo, string TraceName, string Notes, string To_be_Reported, SubCategory Sub_Category)
          {
              // Each argument is stored unchanged; m_CheckID and m_LineText are declared further
              // down, beside their properties.
              this.m_CheckID = CheckID;
              this.m_CheckName = CheckName;
-             this.m_Description = Descripion;
+             this.m_Description = Description;
              this.m_FileName = FileName;
              this.m_FileType = FileType;
              this.m_LineNo = LineNo;
