@@ -41,9 +41,9 @@ namespace AppCodeScan
                // throws.
                XmlElement elem = xdoc.DocumentElement;
                //Gets the root element
-               XmlNodeList node = elem.SelectNodes("/Category");
+               XmlNodeList nodes = elem.SelectNodes("/Category");
                //gets the attribute value
-               return node[0].Attributes["name"].Value;
+               return nodes[0].Attributes["name"].Value;
            }
     }
     static class Program
